@@ -2,7 +2,7 @@ using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace BeAware.MauiModels
 {
-    internal partial class SoundDetection : ObservableObject
+    public partial class SoundDetection : ObservableObject
     {
         /// <summary>
         /// Source-generated observable properties; the generator adds the public Decibels,

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace BeAware.MauiModels
 {
-    internal partial class SpeechController : ObservableObject
+    public partial class SpeechController : ObservableObject
     {
         /// <summary>
         /// Each field becomes a generated public property that notifies bound views when set.
@@ -30,7 +30,7 @@ namespace BeAware.MauiModels
         int editorFontSize;
     }
 
-    internal partial class PickerViewModel : ObservableObject
+    public partial class PickerViewModel : ObservableObject
     {
         /// <summary>
         /// Backs a picker: Items lists the choices and Text holds the bound text.

@@ -1,0 +1,9 @@
+namespace BeAware;
+
+public partial class AppShell : Shell
+{
+    public AppShell()
+    {
+        InitializeComponent();
+    }
+}
