@@ -1,6 +1,5 @@
 // Stand-in for the phone's platform head: it does only the host's part of starting the app, the
 // way the phone does, with no screen. The phone's own services are the stand-ins in Phone.cs.
-using BeAware;
 using Microsoft.Maui.ApplicationModel.DataTransfer;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;

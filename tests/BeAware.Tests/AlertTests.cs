@@ -25,9 +25,11 @@ public class AlertTests
         var image = Phone.Find<Image>(page);
         Environment.SetEnvironmentVariable("BEAWARE_MIC_WAV", Tone(0.9f));
         var printed = Phone.Printed();
+        Assert.Equal("Start Noise Alert", Phone.Find<Label>(page, label => label.Text?.EndsWith("Noise Alert") == true).Text);
 
         _ = Phone.Tap(image);
-        Assert.Equal("Stop", vm.ButtonText);
+        Assert.Equal("Stop Noise Alert", Phone.Find<Label>(page, label => label.Text?.EndsWith("Noise Alert") == true).Text);
+        Assert.Equal("stop_button.png", vm.ButtonImage);
         Assert.False(Phone.Find<Slider>(page).IsEnabled);
         await Phone.WaitUntil(() => printed.ToString().Contains("Noise reached 86 db (critical: False)"));
         Assert.InRange(vm.Decibels, 85, 87);

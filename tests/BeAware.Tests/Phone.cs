@@ -25,12 +25,15 @@ static class Phone
     }
 
     /// <summary>
-    /// Taps a view through its tap gesture's bound command.
+    /// Taps a view, which runs its tap gesture's bound command when the command can run, and
+    /// returns that run.
     /// </summary>
     public static Task Tap(View view)
     {
         var tap = view.GestureRecognizers.OfType<TapGestureRecognizer>().Single();
-        return ((IAsyncRelayCommand)tap.Command).ExecuteAsync(tap.CommandParameter);
+        Assert.True(tap.Command.CanExecute(tap.CommandParameter), "the tap does not reach its command");
+        tap.Command.Execute(tap.CommandParameter);
+        return ((IAsyncRelayCommand)tap.Command).ExecutionTask;
     }
 
     public static async Task WaitUntil(Func<bool> condition)
