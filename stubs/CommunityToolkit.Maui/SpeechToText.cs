@@ -11,7 +11,8 @@ public class SpeechToText
 
     /// <summary>
     /// Hands on each word heard as a partial result, at the pace of speech, then listens on until
-    /// cancelled and ends with the whole text. A named file that is missing fails the recognition.
+    /// cancelled and ends with the whole text heard. A named file that is missing fails the
+    /// recognition.
     /// </summary>
     public async Task<SpeechToTextResult> ListenAsync(CultureInfo culture, IProgress<string> recognitionResult, CancellationToken cancellationToken)
     {
