@@ -17,19 +17,18 @@ public class MyAudioAnalyzer
             // Starts at zero, so a file whose every window scores below zero, or an empty file,
             // returns 0.
             double maxDecibels = 0;
-            int bytesRead;
+            int samplesRead;
 
-            while ((bytesRead = audioFile.Read(buffer, 0, buffer.Length)) > 0)
+            while ((samplesRead = audioFile.Read(buffer, 0, buffer.Length)) > 0)
             {
                 double sum = 0;
-                for (int i = 0; i < bytesRead; i++)
+                for (int i = 0; i < samplesRead; i++)
                 {
                     sum += buffer[i] * buffer[i];
                 }
 
-                // bytesRead counts floats here, so the last short read is averaged over only the
-                // samples it filled.
-                double rms = Math.Sqrt(sum / bytesRead);
+                // The last short read is averaged over only the samples it filled.
+                double rms = Math.Sqrt(sum / samplesRead);
                 // Adds 90 to shift dBFS into a positive scale; full-scale rms 1.0 gives 90, rms
                 // 0.1 gives 70.
                 double currentDb = 20 * Math.Log10(rms) + 90;
