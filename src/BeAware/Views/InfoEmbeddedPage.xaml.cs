@@ -27,12 +27,12 @@ public partial class InfoEmbeddedPage : ContentPage
 
     public string Url
     {
-        get => (string)GetValue(MyUrlProperty);
-        set => SetValue(MyUrlProperty, value);
+        get => (string)GetValue(UrlProperty);
+        set => SetValue(UrlProperty, value);
     }
     /// <summary>
     /// Registered under the name "Url", which is the path the WebView Source binding uses.
     /// </summary>
-    public static readonly BindableProperty MyUrlProperty =
+    public static readonly BindableProperty UrlProperty =
         BindableProperty.Create(nameof(Url), typeof(string), typeof(InfoEmbeddedPage), null, BindingMode.OneWay);
 }
